@@ -29,7 +29,7 @@ namespace Programa10
                 double Resultado = (C * num) / num;
                 C++;
                 // C is already incremented here, so Mostrar prints C-1. When C arrives as 12 it
-                // leaves as 13 and no row prints, so rows cover multiples 0 to 11.
+                // leaves as 13 and Mostrar prints row 12, so rows cover multiples 0 to 12.
                 Mostrar(Resultado, C, num);
             }
             
@@ -37,7 +37,7 @@ namespace Programa10
         }
         static double Mostrar(double resultado, double C, double num)
         {
-            if (C <=12)
+            if ((C-1) <= 12)
             {
                 if ((C-1) == 0)
                 {

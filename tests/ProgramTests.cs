@@ -17,7 +17,7 @@ namespace Programa10.Tests
             Assembly.Load("Program").EntryPoint.Invoke(null, new object[] { new string[0] });
 
             var tabla = "RESULTADOS\n\n";
-            for (int k = 0; k <= 11; k++)
+            for (int k = 0; k <= 12; k++)
             {
                 tabla += $"{k * 3} / 3 = {k}\n";
             }
