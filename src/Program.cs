@@ -12,8 +12,13 @@ namespace Programa10
 
             Console.WriteLine("Ingrese un valor");
 
-            // Parsing follows the current culture's decimal separator; non-numeric text throws.
-            double num = Convert.ToDouble(Console.ReadLine());
+            // Parsing follows the current culture's decimal separator; non-numeric text asks again,
+            // and an ended input reads as 0.
+            double num;
+            while (!double.TryParse(Console.ReadLine() ?? "0", out num))
+            {
+                Console.WriteLine("Ingrese un valor");
+            }
             Console.Clear();
 
             double r = Dividir(num, cuenta);
