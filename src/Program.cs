@@ -21,7 +21,7 @@ namespace Programa10
             }
             Console.Clear();
 
-            double r = Dividir(num, cuenta);
+            Dividir(num, cuenta);
             Console.ReadLine();
         }
 
